@@ -1,0 +1,6 @@
+namespace proiectrpa
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace proiectrpa
+{
+    public class getInfoEmails : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stands in for System.Activities, which .NET lacks: only the Activity base type.
+namespace System.Activities
+{
+    public abstract class Activity
+    {
+    }
+}
