@@ -1,6 +1,5 @@
 using System;
 using System.Activities;
-using System.Runtime.CompilerServices;
 
 namespace UiPath
 {
